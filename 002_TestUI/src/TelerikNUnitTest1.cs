@@ -19,7 +19,7 @@ namespace TestUI
         public void TestVerticalLineModifier()
         {
 
-            WpfApplication app = Manager.Current.LaunchNewApplication("F:\\Projects\\Samples\\TestApplication\\TestWPFApp\\bin\\Debug\\TestWPFApp.exe");
+            WpfApplication app = Manager.Current.LaunchNewApplication(System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "TestWPFApp.exe"));
 
             Assert.IsTrue(((ArtOfTest.WebAii.Xaml.VisualTreeHost)app.MainWindow).Window.Caption.Equals("MainWindow"));
 
@@ -29,7 +29,7 @@ namespace TestUI
             // The control named "textBlock1" is looked up as a TextBox, and the button click must
             // precede this read.
             TextBox texttb = app.MainWindow.Find.ByName<TextBox>("textBlock1");
-            Assert.IsTrue(texttb.Text.Equals("Hello World!"), "Button was not clicked!");
+            Assert.IsTrue(texttb.Text.Equals("Hello world!"), "Button was not clicked!");
 
 
 

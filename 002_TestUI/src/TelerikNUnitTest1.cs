@@ -16,7 +16,7 @@ namespace TestUI
     public class TelerikNUnitTest1 : BaseWpfTest
     {
         [Test]
-        public void TestVerticalLineModifier()
+        public void TestButtonWritesGreeting()
         {
 
             WpfApplication app = Manager.Current.LaunchNewApplication(System.IO.Path.Combine(TestContext.CurrentContext.TestDirectory, "TestWPFApp.exe"));
